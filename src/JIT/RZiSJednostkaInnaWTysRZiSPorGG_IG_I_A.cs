@@ -1,0 +1,39 @@
+namespace Lordaza.Schema1_2.JIT {
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaI" +
+        "nnaStruktury")]
+    public class RZiSJednostkaInnaWTysRZiSPorGG_IG_I_A : TKwotyPozycjiTys {
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_1;
+        
+        private TPozycjaSprawozdaniaTys _g_I_A_1;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_2;
+        
+        public RZiSJednostkaInnaWTysRZiSPorGG_IG_I_A() {
+            this._pozycjaUszczegolawiajaca_2 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+            this._g_I_A_1 = new TPozycjaSprawozdaniaTys();
+            this._pozycjaUszczegolawiajaca_1 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+        }
+
+        [System.Xml.Serialization.XmlElement("PozycjaUszczegolawiajaca_1")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_1 {
+            get { return this._pozycjaUszczegolawiajaca_1; }
+            set { this._pozycjaUszczegolawiajaca_1 = value; }
+        }
+
+        public TPozycjaSprawozdaniaTys G_I_A_1 {
+            get { return this._g_I_A_1; }
+            set { this._g_I_A_1 = value; }
+        }
+
+        [System.Xml.Serialization.XmlElement("PozycjaUszczegolawiajaca_2")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_2 {
+            get { return this._pozycjaUszczegolawiajaca_2; }
+            set { this._pozycjaUszczegolawiajaca_2 = value; }
+        }
+    }
+}

@@ -1,0 +1,107 @@
+using System.Xml.Serialization;
+using Lordaza.Schema1_2.Types;
+using Lordaza.Schema1_2.JIT;
+namespace Lordaza.Schema1_2.JIT
+{
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Je" +
+        "dnostkaInnaStruktury")]
+    public class RachPrzeplywowJednostkaInnaWTysPrzeplywyBezpB {
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_1;
+        
+        private RachPrzeplywowJednostkaInnaWTysPrzeplywyBezpBB_I _b_I;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_2;
+        
+        private RachPrzeplywowJednostkaInnaWTysPrzeplywyBezpBB_II _b_II;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_3;
+        
+        private TPozycjaSprawozdaniaTys _b_III;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_4;
+        
+        public RachPrzeplywowJednostkaInnaWTysPrzeplywyBezpB() {
+            this._pozycjaUszczegolawiajaca_4 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+            this._b_III = new TPozycjaSprawozdaniaTys();
+            this._pozycjaUszczegolawiajaca_3 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+            this._b_II = new RachPrzeplywowJednostkaInnaWTysPrzeplywyBezpBB_II();
+            this._pozycjaUszczegolawiajaca_2 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+            this._b_I = new RachPrzeplywowJednostkaInnaWTysPrzeplywyBezpBB_I();
+            this._pozycjaUszczegolawiajaca_1 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_1 {
+            get {
+                return this._pozycjaUszczegolawiajaca_1;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_1 = value;
+            }
+        }
+        
+        public RachPrzeplywowJednostkaInnaWTysPrzeplywyBezpBB_I B_I {
+            get {
+                return this._b_I;
+            }
+            set {
+                this._b_I = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_2 {
+            get {
+                return this._pozycjaUszczegolawiajaca_2;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_2 = value;
+            }
+        }
+        
+        public RachPrzeplywowJednostkaInnaWTysPrzeplywyBezpBB_II B_II {
+            get {
+                return this._b_II;
+            }
+            set {
+                this._b_II = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_3 {
+            get {
+                return this._pozycjaUszczegolawiajaca_3;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_3 = value;
+            }
+        }
+        
+        public TPozycjaSprawozdaniaTys B_III {
+            get {
+                return this._b_III;
+            }
+            set {
+                this._b_III = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_4 {
+            get {
+                return this._pozycjaUszczegolawiajaca_4;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_4 = value;
+            }
+        }
+    }
+}
