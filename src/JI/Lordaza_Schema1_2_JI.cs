@@ -1,5 +1,6 @@
 namespace Lordaza.Schema1_2.JI {
     using System.Xml.Serialization;
+    using Lordaza.Schema1_2.JOP;
     
     
     /// <remarks/>

@@ -1,6 +1,7 @@
 namespace Lordaza.Schema1_2.JMikro
 {
     using System.Xml.Serialization;
+    using Lordaza.Schema1_2.JI;
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
