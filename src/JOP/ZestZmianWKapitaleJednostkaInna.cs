@@ -66,11 +66,11 @@ namespace Lordaza.Schema1_2.JOP {
         
         private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_2;
         
-        private ZestZmianWKapitaleJednostkaInnaIA _ia;
+        private ZestZmianWKapitaleJednostkaInnaIA _iA;
         
         private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_3;
         
-        private TPozycjaSprawozdania _ii;
+        private TPozycjaSprawozdania _iI;
         
         private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_4;
         
@@ -82,9 +82,9 @@ namespace Lordaza.Schema1_2.JOP {
             this._pozycjaUszczegolawiajaca_5 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
             this._iII = new TPozycjaSprawozdania();
             this._pozycjaUszczegolawiajaca_4 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
-            this._ii = new TPozycjaSprawozdania();
+            this._iI = new TPozycjaSprawozdania();
             this._pozycjaUszczegolawiajaca_3 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
-            this._ia = new ZestZmianWKapitaleJednostkaInnaIA();
+            this._iA = new ZestZmianWKapitaleJednostkaInnaIA();
             this._pozycjaUszczegolawiajaca_2 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
             this._i = new ZestZmianWKapitaleJednostkaInnaI();
             this._pozycjaUszczegolawiajaca_1 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
@@ -121,10 +121,10 @@ namespace Lordaza.Schema1_2.JOP {
 
         public ZestZmianWKapitaleJednostkaInnaIA IA {
             get {
-                return this._ia;
+                return this._iA;
             }
             set {
-                this._ia = value;
+                this._iA = value;
             }
         }
         
@@ -140,10 +140,10 @@ namespace Lordaza.Schema1_2.JOP {
         
         public TPozycjaSprawozdania II {
             get {
-                return this._ii;
+                return this._iI;
             }
             set {
-                this._ii = value;
+                this._iI = value;
             }
         }
         
